@@ -6,17 +6,17 @@ namespace TALRANIA.SocketScreen
 
         public static byte[] Build(byte[] seed)
         {
-            byte[] array = new byte[256], array2 = new byte[256];
+            byte[] screen = new byte[256], seedBytes = new byte[256];
             int seedIndex = 0;
-            for (int i = 0; i < array.Length; i++)
+            for (int i = 0; i < screen.Length; i++)
             {
-                array[i] = (byte)i;
-                array2[i] = seed[seedIndex++];
+                screen[i] = (byte)i;
+                seedBytes[i] = seed[seedIndex++];
                 seedIndex = (seedIndex == seed.Length) ? 0 : seedIndex;
             }
-            for (int i = 0; i < array.Length; ++i)
-                swap(ref array[i], ref array[array2[i]]);
-            return array;
+            for (int i = 0; i < screen.Length; ++i)
+                swap(ref screen[i], ref screen[seedBytes[i]]);
+            return screen;
         }
 
         public static byte[] Build(long seed)
